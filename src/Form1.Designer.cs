@@ -318,7 +318,7 @@ namespace _4200Prototyper
             this.btnHold8.Name = "btnHold8";
             this.btnHold8.Size = new System.Drawing.Size(75, 23);
             this.btnHold8.TabIndex = 134;
-            this.btnHold8.Text = "0";
+            this.btnHold8.Text = "Hold";
             this.btnHold8.UseVisualStyleBackColor = true;
             this.btnHold8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold8_Click);
             this.btnHold8.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnHold8_MouseUp);

@@ -118,8 +118,8 @@ namespace _4200Prototyper
         private void timer_Tick(object sender, EventArgs e)
         {
             // The Hold button's label is the only hold state. This chain sends just the first row
-            // from 1 to 16 whose button reads "Stop Hold", once per tick, so two held rows never
-            // both send in one tick. Rows 17 to 32 are not checked here.
+            // from 1 to 32 whose button reads "Stop Hold", once per tick, so two held rows never
+            // both send in one tick.
             if (btnHold1.Text == "Stop Hold")
                 SendCommand(txt1);
             else if (btnHold2.Text == "Stop Hold")
@@ -152,6 +152,38 @@ namespace _4200Prototyper
                 SendCommand(txt15);
             else if (btnHold16.Text == "Stop Hold")
                 SendCommand(txt16);
+            else if (btnHold17.Text == "Stop Hold")
+                SendCommand(txt17);
+            else if (btnHold18.Text == "Stop Hold")
+                SendCommand(txt18);
+            else if (btnHold19.Text == "Stop Hold")
+                SendCommand(txt19);
+            else if (btnHold20.Text == "Stop Hold")
+                SendCommand(txt20);
+            else if (btnHold21.Text == "Stop Hold")
+                SendCommand(txt21);
+            else if (btnHold22.Text == "Stop Hold")
+                SendCommand(txt22);
+            else if (btnHold23.Text == "Stop Hold")
+                SendCommand(txt23);
+            else if (btnHold24.Text == "Stop Hold")
+                SendCommand(txt24);
+            else if (btnHold25.Text == "Stop Hold")
+                SendCommand(txt25);
+            else if (btnHold26.Text == "Stop Hold")
+                SendCommand(txt26);
+            else if (btnHold27.Text == "Stop Hold")
+                SendCommand(txt27);
+            else if (btnHold28.Text == "Stop Hold")
+                SendCommand(txt28);
+            else if (btnHold29.Text == "Stop Hold")
+                SendCommand(txt29);
+            else if (btnHold30.Text == "Stop Hold")
+                SendCommand(txt30);
+            else if (btnHold31.Text == "Stop Hold")
+                SendCommand(txt31);
+            else if (btnHold32.Text == "Stop Hold")
+                SendCommand(txt32);
         }
 
         private void btnConnect_Click(object sender, EventArgs e)
