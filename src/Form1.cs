@@ -858,7 +858,7 @@ namespace _4200Prototyper
 
                     if ((myStream = ofd.OpenFile()) != null)
                     {
-                        using (StreamReader sr = new StreamReader(path))
+                        using (StreamReader sr = new StreamReader(myStream))
                         {
                             string strValue;
                             // Blank lines are read as empty strings, which keeps every later field
