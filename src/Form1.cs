@@ -44,9 +44,10 @@ namespace _4200Prototyper
         {
             SerialPort sp = (SerialPort)sender;
             // ReadExisting returns whatever has arrived, so one event can carry part of a line or
-            // several lines, and they are appended as received.
+            // several lines, and they are appended as received. The port raises this event on its
+            // own thread, so the append is handed to the window's thread.
             string indata = sp.ReadExisting();
-            txtInput.AppendText(indata);
+            txtInput.BeginInvoke(new Action(() => txtInput.AppendText(indata)));
         }
 
         /// <summary>
@@ -220,10 +221,11 @@ namespace _4200Prototyper
         {
             int temp;
 
-            // Only integer text is applied. Any other text leaves the current interval in place.
-            if (!int.TryParse(txtInterval.Text, out temp))
+            // Only positive integer text is applied. Any other text leaves the current interval in
+            // place.
+            if (!int.TryParse(txtInterval.Text, out temp) || temp < 1)
             {
-                MessageBox.Show("Interval has to be an integer value.", "Error");
+                MessageBox.Show("Interval has to be a positive integer value.", "Error");
                 return;
             }
             else

@@ -3,6 +3,8 @@ using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
 using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -192,7 +194,7 @@ namespace _4200Prototyper.Tests
                 form.Get<TextBox>("txtInterval").Text = "2.5";
                 var asked = Ui.Answering(() => form.Get<Button>("btnUpdateInterval").PerformClick(), Ui.Press("OK"));
 
-                Assert.Equal(new[] { "Interval has to be an integer value." }, asked);
+                Assert.Equal(new[] { "Interval has to be a positive integer value." }, asked);
                 Assert.Equal(250, Ui.Timer(form).Interval);
             });
         }
@@ -216,11 +218,18 @@ namespace _4200Prototyper.Tests
                         SerialPort port = Ui.Port(form);
                         Ui.Until(() => port.BytesToRead == 4);
 
-                        // Raised as .NET Framework raises it when bytes arrive; Mono never does.
-                        Ui.Raise(port, "OnDataReceived", Activator.CreateInstance(typeof(SerialDataReceivedEventArgs),
-                            BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { SerialData.Chars }, null));
+                        TextBox input = form.Get<TextBox>("txtInput");
+                        Thread appendedOn = null;
+                        input.TextChanged += (sender, e) => appendedOn = Thread.CurrentThread;
 
-                        Assert.Equal("3a\r\n", form.Get<TextBox>("txtInput").Text);
+                        // Raised on a pool thread, as .NET Framework raises it when bytes arrive; Mono never does.
+                        Task raise = Task.Run(() => Ui.Raise(port, "OnDataReceived", Activator.CreateInstance(typeof(SerialDataReceivedEventArgs),
+                            BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { SerialData.Chars }, null)));
+                        Ui.Until(() => raise.IsCompleted && appendedOn != null);
+                        raise.Wait();
+
+                        Assert.Same(Thread.CurrentThread, appendedOn);
+                        Assert.Equal("3a\r\n", input.Text);
                         Assert.Equal("1", form.Get<Label>("lblInputLines").Text);
                     });
                 }
