@@ -255,7 +255,7 @@ namespace _4200Prototyper
             this.btnHold3.TabIndex = 124;
             this.btnHold3.Text = "Hold";
             this.btnHold3.UseVisualStyleBackColor = true;
-            this.btnHold3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold3_Click);
+            this.btnHold3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold3_MouseDown);
             this.btnHold3.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnHold3_MouseUp);
             // 
             // btnSend4
@@ -276,7 +276,7 @@ namespace _4200Prototyper
             this.btnHold4.TabIndex = 126;
             this.btnHold4.Text = "Hold";
             this.btnHold4.UseVisualStyleBackColor = true;
-            this.btnHold4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold4_Click);
+            this.btnHold4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold4_MouseDown);
             this.btnHold4.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnHold4_MouseUp);
             // 
             // btnHold5
@@ -287,7 +287,7 @@ namespace _4200Prototyper
             this.btnHold5.TabIndex = 128;
             this.btnHold5.Text = "Hold";
             this.btnHold5.UseVisualStyleBackColor = true;
-            this.btnHold5.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold5_Click);
+            this.btnHold5.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold5_MouseDown);
             this.btnHold5.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnHold5_MouseUp);
             // 
             // btnHold6
@@ -320,7 +320,7 @@ namespace _4200Prototyper
             this.btnHold8.TabIndex = 134;
             this.btnHold8.Text = "Hold";
             this.btnHold8.UseVisualStyleBackColor = true;
-            this.btnHold8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold8_Click);
+            this.btnHold8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold8_MouseDown);
             this.btnHold8.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnHold8_MouseUp);
             // 
             // btnHold9
@@ -331,7 +331,7 @@ namespace _4200Prototyper
             this.btnHold9.TabIndex = 136;
             this.btnHold9.Text = "Hold";
             this.btnHold9.UseVisualStyleBackColor = true;
-            this.btnHold9.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold9_Click);
+            this.btnHold9.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold9_MouseDown);
             this.btnHold9.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnHold9_MouseUp);
             // 
             // btnSend10
@@ -392,7 +392,7 @@ namespace _4200Prototyper
             this.btnHold1.TabIndex = 120;
             this.btnHold1.Text = "Hold";
             this.btnHold1.UseVisualStyleBackColor = true;
-            this.btnHold1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold1_Click);
+            this.btnHold1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold1_MouseDown);
             this.btnHold1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnHold1_MouseUp);
             // 
             // btnHold2
@@ -403,7 +403,7 @@ namespace _4200Prototyper
             this.btnHold2.TabIndex = 122;
             this.btnHold2.Text = "Hold";
             this.btnHold2.UseVisualStyleBackColor = true;
-            this.btnHold2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold2_Click);
+            this.btnHold2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold2_MouseDown);
             this.btnHold2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnHold2_MouseUp);
             // 
             // btnSend5
@@ -424,7 +424,7 @@ namespace _4200Prototyper
             this.btnHold10.TabIndex = 138;
             this.btnHold10.Text = "Hold";
             this.btnHold10.UseVisualStyleBackColor = true;
-            this.btnHold10.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold10_Click);
+            this.btnHold10.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold10_MouseDown);
             this.btnHold10.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnHold10_MouseUp);
             // 
             // btnSend11
@@ -445,7 +445,7 @@ namespace _4200Prototyper
             this.btnHold11.TabIndex = 140;
             this.btnHold11.Text = "Hold";
             this.btnHold11.UseVisualStyleBackColor = true;
-            this.btnHold11.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold11_Click);
+            this.btnHold11.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold11_MouseDown);
             this.btnHold11.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnHold11_MouseUp);
             // 
             // btnSend12
@@ -466,7 +466,7 @@ namespace _4200Prototyper
             this.btnHold12.TabIndex = 142;
             this.btnHold12.Text = "Hold";
             this.btnHold12.UseVisualStyleBackColor = true;
-            this.btnHold12.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold12_Click);
+            this.btnHold12.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold12_MouseDown);
             this.btnHold12.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnHold12_MouseUp);
             // 
             // btnSend13
@@ -487,7 +487,7 @@ namespace _4200Prototyper
             this.btnHold13.TabIndex = 144;
             this.btnHold13.Text = "Hold";
             this.btnHold13.UseVisualStyleBackColor = true;
-            this.btnHold13.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold13_Click);
+            this.btnHold13.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold13_MouseDown);
             this.btnHold13.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnHold13_MouseUp);
             // 
             // btnSend14
@@ -508,7 +508,7 @@ namespace _4200Prototyper
             this.btnHold14.TabIndex = 146;
             this.btnHold14.Text = "Hold";
             this.btnHold14.UseVisualStyleBackColor = true;
-            this.btnHold14.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold14_Click);
+            this.btnHold14.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold14_MouseDown);
             this.btnHold14.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnHold14_MouseUp);
             // 
             // btnSend15
@@ -529,7 +529,7 @@ namespace _4200Prototyper
             this.btnHold15.TabIndex = 148;
             this.btnHold15.Text = "Hold";
             this.btnHold15.UseVisualStyleBackColor = true;
-            this.btnHold15.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold15_Click);
+            this.btnHold15.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold15_MouseDown);
             this.btnHold15.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnHold15_MouseUp);
             // 
             // btnSend16
@@ -550,7 +550,7 @@ namespace _4200Prototyper
             this.btnHold16.TabIndex = 150;
             this.btnHold16.Text = "Hold";
             this.btnHold16.UseVisualStyleBackColor = true;
-            this.btnHold16.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold16_Click);
+            this.btnHold16.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnHold16_MouseDown);
             this.btnHold16.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnHold16_MouseUp);
             // 
             // txt1

@@ -447,82 +447,72 @@ namespace _4200Prototyper
             SendCommand(txt32);
         }
 
-        private void btnHold1_Click(object sender, MouseEventArgs e)
+        private void btnHold1_MouseDown(object sender, MouseEventArgs e)
         {
             HoldCommand(txt1, btnHold1);
         }
 
-        private void btnHold2_Click(object sender, MouseEventArgs e)
+        private void btnHold2_MouseDown(object sender, MouseEventArgs e)
         {
             HoldCommand(txt2, btnHold2);
         }
 
-        private void btnHold3_Click(object sender, MouseEventArgs e)
+        private void btnHold3_MouseDown(object sender, MouseEventArgs e)
         {
             HoldCommand(txt3, btnHold3);
         }
 
-        private void btnHold4_Click(object sender, MouseEventArgs e)
+        private void btnHold4_MouseDown(object sender, MouseEventArgs e)
         {
             HoldCommand(txt4, btnHold4);
         }
 
-        private void btnHold5_Click(object sender, MouseEventArgs e)
+        private void btnHold5_MouseDown(object sender, MouseEventArgs e)
         {
             HoldCommand(txt5, btnHold5);
         }
 
-        private void btnHold6_Click(object sender, MouseEventArgs e)
-        {
-            HoldCommand(txt6, btnHold6);
-        }
-
-        private void btnHold7_Click(object sender, MouseEventArgs e)
-        {
-            HoldCommand(txt7, btnHold7);
-        }
-
-        private void btnHold8_Click(object sender, MouseEventArgs e)
+        private void btnHold8_MouseDown(object sender, MouseEventArgs e)
         {
             HoldCommand(txt8, btnHold8);
         }
 
-        private void btnHold9_Click(object sender, MouseEventArgs e)
+        private void btnHold9_MouseDown(object sender, MouseEventArgs e)
         {
             HoldCommand(txt9, btnHold9);
         }
 
-        private void btnHold10_Click(object sender, MouseEventArgs e)
+        private void btnHold10_MouseDown(object sender, MouseEventArgs e)
         {
             HoldCommand(txt10, btnHold10);
         }
 
-        private void btnHold11_Click(object sender, MouseEventArgs e)
+        private void btnHold11_MouseDown(object sender, MouseEventArgs e)
         {
             HoldCommand(txt11, btnHold11);
         }
 
-        private void btnHold12_Click(object sender, MouseEventArgs e)
+        private void btnHold12_MouseDown(object sender, MouseEventArgs e)
         {
             HoldCommand(txt12, btnHold12);
         }
 
-        private void btnHold13_Click(object sender, MouseEventArgs e)
+        private void btnHold13_MouseDown(object sender, MouseEventArgs e)
         {
             HoldCommand(txt13, btnHold13);
         }
 
-        private void btnHold14_Click(object sender, MouseEventArgs e)
+        private void btnHold14_MouseDown(object sender, MouseEventArgs e)
         {
             HoldCommand(txt14, btnHold14);
         }
 
-        private void btnHold15_Click(object sender, MouseEventArgs e)
+        private void btnHold15_MouseDown(object sender, MouseEventArgs e)
         {
             HoldCommand(txt15, btnHold15);
         }
 
-        private void btnHold16_Click(object sender, MouseEventArgs e)
+        private void btnHold16_MouseDown(object sender, MouseEventArgs e)
         {
             HoldCommand(txt16, btnHold16);
         }
