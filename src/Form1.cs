@@ -219,17 +219,17 @@ namespace _4200Prototyper
 
         private void btnUpdateInterval_Click(object sender, EventArgs e)
         {
-            int temp;
+            int interval;
 
             // Only positive integer text is applied. Any other text leaves the current interval in
             // place.
-            if (!int.TryParse(txtInterval.Text, out temp) || temp < 1)
+            if (!int.TryParse(txtInterval.Text, out interval) || interval < 1)
             {
                 MessageBox.Show("Interval has to be a positive integer value.", "Error");
                 return;
             }
             else
-                timer.Interval = Convert.ToInt32(txtInterval.Text);
+                timer.Interval = interval;
         }
 
         private void btnClear_Click(object sender, EventArgs e)
