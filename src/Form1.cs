@@ -780,9 +780,9 @@ namespace _4200Prototyper
                 try
                 {
                     string path = sfd.FileName;
-                    string[] lineList = new string[arraySize];
-                    string[] lineList1 = new string[arraySize];
-                    string[] lineList2 = new string[arraySize];
+                    string[] commands = new string[arraySize];
+                    string[] releaseCommands = new string[arraySize];
+                    string[] descriptions = new string[arraySize];
                     string[] allText = new string[arraySize * 3];
 
                     for (int i = 0; i < arraySize; i++)
@@ -790,14 +790,14 @@ namespace _4200Prototyper
                         // Boxes are found by Name, so renaming any txtN, txtNb or txtDescN in the
                         // designer breaks both save and load. They must also stay direct children
                         // of the form.
-                        TextBox textbox = (TextBox)Controls["txt" + (i + 1)];
-                        lineList[i] = Convert.ToString(textbox.Text);
+                        TextBox commandBox = (TextBox)Controls["txt" + (i + 1)];
+                        commands[i] = commandBox.Text;
 
-                        TextBox textbox1 = (TextBox)Controls["txt" + (i + 1) + "b"];
-                        lineList1[i] = Convert.ToString(textbox1.Text);
+                        TextBox releaseBox = (TextBox)Controls["txt" + (i + 1) + "b"];
+                        releaseCommands[i] = releaseBox.Text;
 
-                        TextBox textbox2 = (TextBox)Controls["txtDesc" + (i + 1)];
-                        lineList2[i] = Convert.ToString(textbox2.Text);
+                        TextBox descriptionBox = (TextBox)Controls["txtDesc" + (i + 1)];
+                        descriptions[i] = descriptionBox.Text;
                     }
 
                     int k = 0;
@@ -807,11 +807,11 @@ namespace _4200Prototyper
                     // row 2 is at lines 3, 4 and 5, for 96 lines in all.
                     for (int j = 0; j < arraySize; j++)
                     {
-                        allText[k] = lineList[j];
+                        allText[k] = commands[j];
                         k++;
-                        allText[k] = lineList1[j];
+                        allText[k] = releaseCommands[j];
                         k++;
-                        allText[k] = lineList2[j];
+                        allText[k] = descriptions[j];
                         k++;
                     }
                     // WriteAllLines ends every line with a newline, which ReadLine strips on load,
@@ -831,9 +831,6 @@ namespace _4200Prototyper
         {
             Stream myStream = null;
             List<string> fileRows = new List<string>();
-            string[] lineList = new string[arraySize];
-            string[] lineList1 = new string[arraySize];
-            string[] lineList2 = new string[arraySize];
             string[] allText = new string[arraySize * 3];
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Filter = "Text Files(.txt)|*.txt";
@@ -845,9 +842,6 @@ namespace _4200Prototyper
             {
                 try
                 {
-                    string path = ofd.FileName;
-                    string[] files = new string[arraySize * 2];
-
                     if ((myStream = ofd.OpenFile()) != null)
                     {
                         using (StreamReader sr = new StreamReader(myStream))
@@ -862,22 +856,22 @@ namespace _4200Prototyper
                         // A file longer than 96 lines overflows allText here, before any box is
                         // touched, and the catch reports it with nothing changed. A shorter file
                         // leaves the trailing entries null, which clears those boxes.
-                        foreach (string file in fileRows)
+                        foreach (string line in fileRows)
                         {
-                            allText[j] = file;
+                            allText[j] = line;
                             j++;
                         }
                         int k = 0;
                         for (int i = 0; i < arraySize; i++)
                         {
-                            TextBox textbox = (TextBox)Controls["txt" + (i + 1)];
-                            textbox.Text = allText[k];
+                            TextBox commandBox = (TextBox)Controls["txt" + (i + 1)];
+                            commandBox.Text = allText[k];
                             k++;
-                            TextBox textbox1 = (TextBox)Controls["txt" + (i + 1) + "b"];
-                            textbox1.Text = allText[k];
+                            TextBox releaseBox = (TextBox)Controls["txt" + (i + 1) + "b"];
+                            releaseBox.Text = allText[k];
                             k++;
-                            TextBox textbox2 = (TextBox)Controls["txtDesc" + (i + 1)];
-                            textbox2.Text = allText[k];
+                            TextBox descriptionBox = (TextBox)Controls["txtDesc" + (i + 1)];
+                            descriptionBox.Text = allText[k];
                             k++;
                         }
                     }
